@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using BELRARIX.UI;
+
+namespace ContentControlDenemesi
+{
+    /// <summary>
+    /// Interaction logic for Window1.xaml
+    /// </summary>
+
+    public partial class Window1 : Window
+    {
+        public Window1()
+        {
+            InitializeComponent();            
+        }
+
+
+    }
+}
